@@ -1,0 +1,7 @@
+namespace Tellevio.ImageSource
+{
+    /// <summary>
+    /// Receives one finished message per call for logging.
+    /// </summary>
+    public delegate void TellevioLogWirteLine(string Message);
+}
