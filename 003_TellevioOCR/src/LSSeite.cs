@@ -24,6 +24,11 @@ namespace Tellevio.OCR
         private eTextOrientierung TextOrientierung;
         private List<LSAbschnitt> Abschnitt;
 
+        public LSSeite()
+        {
+            Abschnitt = new List<LSAbschnitt>();
+        }
+
         public  override void setText(string text)
         {
             AnalyseText(text);
@@ -179,6 +184,10 @@ namespace Tellevio.OCR
 
         public override bool next()
         {
+            // Option 0 reads the whole page as one unit, so there is no step.
+            if (!AbschnittsWeise)
+                return false;
+
             // With option 1 the step is a whole section; otherwise it moves within the current
             // section and crosses into the next one only when that section reports its end.
             if (SpeechOptions == 1)
@@ -207,6 +216,9 @@ namespace Tellevio.OCR
 
         public override bool perv()
         {
+            if (!AbschnittsWeise)
+                return false;
+
             if (SpeechOptions == 1)
             {
                 if (AktAbschnitt > 0)
@@ -236,6 +248,8 @@ namespace Tellevio.OCR
         public override void first()
         {
             AktAbschnitt = 0;
+            foreach (var LAbschnitt in Abschnitt)
+                LAbschnitt.first();
         }
 
         public override void last()
@@ -243,6 +257,8 @@ namespace Tellevio.OCR
             // With an empty section list this sets AktAbschnitt to -1, and next, perv and
             // getTextToSpeech then index out of range.
             AktAbschnitt = Abschnitt.Count - 1;
+            foreach (var LAbschnitt in Abschnitt)
+                LAbschnitt.last();
         }
 
 
@@ -479,6 +495,7 @@ namespace Tellevio.OCR
             {
                 this.Abschnitt.Add(Abschnitt);
             }
+            setLength(getAllText().Length);
         }
 
         private void AnalyseTextBlock(IText pText)
