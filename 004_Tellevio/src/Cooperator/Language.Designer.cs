@@ -1,5 +1,3 @@
-namespace Cooperator
-{
     
     
     /// <summary>
@@ -526,4 +524,3 @@ namespace Cooperator
             }
         }
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace Language {
     
     
     /// <summary>
@@ -609,6 +608,5 @@ namespace Language {
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode;
 
     }
-}
 
 #pragma warning restore 1591

@@ -9,6 +9,7 @@ using System.Drawing;
 using System.Media;
 using System.Threading;
 using System.Drawing.Imaging;
+using s_ShowCamPic_Text = Tellevio.OfficeHD.ShownText.s_ShowCamPic_Text;
 
 
 namespace Tellevio.ImageSource

@@ -24,10 +24,10 @@ namespace Tellevio.ImageSource
         Zoom_Stop = 0,
         Zoom_In = 1,
         Zoom_Out = 2,
-        Mouse_Wheel_add = 3,
-        Mouse_Wheel_sub = 4,
-        getFPS = 5,
-        GarbImage = 6
+        Color_Up = 3,
+        Color_Down = 4,
+        UpdateLabel = 5,
+        Picture_Double_Click = 6
     }
 
     public delegate void ShowCamPicEvent(eCamWindowEvent Event);

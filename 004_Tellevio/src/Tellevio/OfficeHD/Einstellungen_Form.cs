@@ -1139,7 +1139,8 @@ namespace Tellevio.OfficeHD
         }
 
         /// <summary>
-        /// Stored for the caller. It is not called anywhere in this form.
+        /// Tells the type of a source by its name; cbQuelle_SelectedIndexChanged asks it for the
+        /// selected source. Must be set before the form is shown.
         /// </summary>
         getSourceTypeDelegate getSourceType;
 
@@ -1197,6 +1198,18 @@ namespace Tellevio.OfficeHD
                 tbVorschau.Font = Schrift;
             }
             tbVorschau.Refresh();
+        }
+
+        /// <summary>
+        /// The scan dialog and the resolution apply to scanners only, the scaled picture to
+        /// cameras only; "Vision" and no selection are neither.
+        /// </summary>
+        private void cbQuelle_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            global::Tellevio.ImageSource.eDeviceType Typ = getSourceType(Convert.ToString(cbQuelle.SelectedItem));
+            cB_ScanDlg.Enabled = Typ == global::Tellevio.ImageSource.eDeviceType.ScanerDev;
+            nUD_DPI.Enabled = Typ == global::Tellevio.ImageSource.eDeviceType.ScanerDev;
+            cB_ShowScaledImage.Enabled = Typ == global::Tellevio.ImageSource.eDeviceType.VideoDev;
         }
 
         /// <summary>
@@ -1407,41 +1420,41 @@ namespace Tellevio.OfficeHD
             // the menu-voice controls' enabled state into line either way.
             cB_MenuSpeech_State_CheckedChanged(this, new System.EventArgs());
             // Each live-video mode maps to one set of four check boxes. "Invertiert" combines with
-            // exactly one of the other three, except TrueColorInverted, which leaves "Echtfarbe"
-            // unchecked. A mode not listed here leaves the boxes as they are.
+            // exactly one of the other three, so Apply maps the boxes back to the same mode. A mode
+            // not listed here leaves the boxes as they are.
             switch (Settings.LiveVidModus)
             {
-                case global::Tellevio.ImageSource.eLiveVidModus.PseudoColorInverted://Hochkontrast + Invertiert
+                case global::Tellevio.ImageSource.eLiveVidModus.Hochkontrast_invertiert://Hochkontrast + Invertiert
                     cB_Graustufen.Checked = false;
                     cB_Hochkontrast.Checked = true;
                     cB_Invers.Checked = true;
                     cB_Echtfarbe.Checked = false;
                     break;
-                case global::Tellevio.ImageSource.eLiveVidModus.GreyScaleInverted://Graustufen + Invertiert
+                case global::Tellevio.ImageSource.eLiveVidModus.Graustufen_invertiert://Graustufen + Invertiert
                     cB_Graustufen.Checked = true;
                     cB_Hochkontrast.Checked = false;
                     cB_Invers.Checked = true;
                     cB_Echtfarbe.Checked = false;
                     break;
-                case global::Tellevio.ImageSource.eLiveVidModus.TrueColorInverted://Invertiert
+                case global::Tellevio.ImageSource.eLiveVidModus.Echtfarbe_invertiert://Invertiert
                     cB_Graustufen.Checked = false;
                     cB_Hochkontrast.Checked = false;
                     cB_Invers.Checked = true;
-                    cB_Echtfarbe.Checked = false;
+                    cB_Echtfarbe.Checked = true;
                     break;
-                case global::Tellevio.ImageSource.eLiveVidModus.TrueColor://Echtfarbe
+                case global::Tellevio.ImageSource.eLiveVidModus.Echtfarbe://Echtfarbe
                     cB_Graustufen.Checked = false;
                     cB_Hochkontrast.Checked = false;
                     cB_Invers.Checked = false;
                     cB_Echtfarbe.Checked = true;
                     break;
-                case global::Tellevio.ImageSource.eLiveVidModus.GreyScale://Graustufen
+                case global::Tellevio.ImageSource.eLiveVidModus.Graustufen://Graustufen
                     cB_Graustufen.Checked = true;
                     cB_Hochkontrast.Checked = false;
                     cB_Invers.Checked = false;
                     cB_Echtfarbe.Checked = false;
                     break;
-                case global::Tellevio.ImageSource.eLiveVidModus.PseudoColor://Hochkontrast
+                case global::Tellevio.ImageSource.eLiveVidModus.Hochkontrast://Hochkontrast
                     cB_Graustufen.Checked = false;
                     cB_Hochkontrast.Checked = true;
                     cB_Invers.Checked = false;
@@ -1587,23 +1600,23 @@ namespace Tellevio.OfficeHD
             if (cB_Echtfarbe.Checked)
             {
                 if (cB_Invers.Checked)
-                    Settings.LiveVidModus = global::Tellevio.ImageSource.eLiveVidModus.TrueColorInverted;
+                    Settings.LiveVidModus = global::Tellevio.ImageSource.eLiveVidModus.Echtfarbe_invertiert;
                 else
-                    Settings.LiveVidModus = global::Tellevio.ImageSource.eLiveVidModus.TrueColor;
+                    Settings.LiveVidModus = global::Tellevio.ImageSource.eLiveVidModus.Echtfarbe;
             }
             if (cB_Hochkontrast.Checked)
             {
                 if (cB_Invers.Checked)
-                    Settings.LiveVidModus = global::Tellevio.ImageSource.eLiveVidModus.PseudoColorInverted;
+                    Settings.LiveVidModus = global::Tellevio.ImageSource.eLiveVidModus.Hochkontrast_invertiert;
                 else
-                    Settings.LiveVidModus = global::Tellevio.ImageSource.eLiveVidModus.PseudoColor;
+                    Settings.LiveVidModus = global::Tellevio.ImageSource.eLiveVidModus.Hochkontrast;
             }
             if (cB_Graustufen.Checked)
             {
                 if (cB_Invers.Checked)
-                    Settings.LiveVidModus = global::Tellevio.ImageSource.eLiveVidModus.GreyScaleInverted;
+                    Settings.LiveVidModus = global::Tellevio.ImageSource.eLiveVidModus.Graustufen_invertiert;
                 else
-                    Settings.LiveVidModus = global::Tellevio.ImageSource.eLiveVidModus.GreyScale;
+                    Settings.LiveVidModus = global::Tellevio.ImageSource.eLiveVidModus.Graustufen;
             }
             if (cbRotate.SelectedIndex >= 0 && cbRotate.SelectedIndex < cbRotate.Items.Count)
             {

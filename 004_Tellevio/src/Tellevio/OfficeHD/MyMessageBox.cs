@@ -43,6 +43,8 @@ namespace Tellevio.OfficeHD
 			this.label.Text = "";
 			this.label.TextChanged += new EventHandler(this.label_TextChanged);
 			base.Controls.Add(this.label);
+			// Where the font scales the form, the icon box grows past 75 px: the text stays on top.
+			this.label.BringToFront();
 		}
 
         private void DisposeComponents()
@@ -115,6 +117,7 @@ namespace Tellevio.OfficeHD
             this.bt_No.Text = "Nein";
             this.bt_No.UseVisualStyleBackColor = true;
             this.bt_No.Click += new System.EventHandler(this.bt_No_Click);
+            this.bt_No.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.MyMessageBox_KeyPress);
             // 
             // bt_Yes
             // 
@@ -127,6 +130,7 @@ namespace Tellevio.OfficeHD
             this.bt_Yes.Text = "Ja";
             this.bt_Yes.UseVisualStyleBackColor = true;
             this.bt_Yes.Click += new System.EventHandler(this.bt_Yes_Click);
+            this.bt_Yes.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.MyMessageBox_KeyPress);
             // 
             // pictureBox
             // 

@@ -284,7 +284,7 @@ namespace Tellevio.OfficeHD
 			try
 			{
 				SplashScreen.SplashClose = true;
-				SplashScreen.Close();
+				SplashScreen.Invoke(new MethodInvoker(SplashScreen.Close));
 			}
 			catch (Exception exc)
 			{
