@@ -186,7 +186,9 @@ namespace Tellevio.OCR
         {
             // Option 0 reads the whole page as one unit, so there is no step.
             if (!AbschnittsWeise)
+            {
                 return false;
+            }
 
             // With option 1 the step is a whole section; otherwise it moves within the current
             // section and crosses into the next one only when that section reports its end.
@@ -217,7 +219,9 @@ namespace Tellevio.OCR
         public override bool perv()
         {
             if (!AbschnittsWeise)
+            {
                 return false;
+            }
 
             if (SpeechOptions == 1)
             {
@@ -249,7 +253,9 @@ namespace Tellevio.OCR
         {
             AktAbschnitt = 0;
             foreach (var LAbschnitt in Abschnitt)
+            {
                 LAbschnitt.first();
+            }
         }
 
         public override void last()
@@ -258,7 +264,9 @@ namespace Tellevio.OCR
             // getTextToSpeech then index out of range.
             AktAbschnitt = Abschnitt.Count - 1;
             foreach (var LAbschnitt in Abschnitt)
+            {
                 LAbschnitt.last();
+            }
         }
 
 
