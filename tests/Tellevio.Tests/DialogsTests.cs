@@ -21,7 +21,7 @@ namespace Tellevio.Tests
         }
 
         // Runs act on the first open form of type F once a modal dialog's loop has shown it.
-        private static void WhenShown<F>(Action<F> act) where F : Form
+        internal static void WhenShown<F>(Action<F> act) where F : Form
         {
             System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
             t.Tick += (s, e) =>

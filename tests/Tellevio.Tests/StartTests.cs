@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using Tellevio.OfficeHD;
 using Xunit;
 
@@ -58,6 +60,25 @@ namespace Tellevio.Tests
                 Assert.Equal(400, Fenster.m_ImageSource.getDPI());
                 Assert.Equal(20f, Fenster.tB_Text.Font.Size);
                 Assert.Equal(System.Drawing.Color.Yellow, Fenster.tB_Text.BackColor);
+            }
+        }
+
+        [Fact]
+        public void SaveImage_WithNoSource_ShowsEinlesensMessage()
+        {
+            using (MainForm Fenster = Start())
+            {
+                string Meldung = null;
+                // Closes the first dialog shown: the message box, or else the file dialog.
+                DialogsTests.WhenShown<Form>(f =>
+                {
+                    Meldung = f.Controls.OfType<GrowLabel>().Select(l => l.Text).SingleOrDefault();
+                    f.Close();
+                });
+                ToolStripMenuItem Datei = (ToolStripMenuItem)Fenster.MainMenuStrip.Items[0];
+                Datei.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Bild speichern").PerformClick();
+
+                Assert.Equal(new ShownText(m => { }).Messages.NoDeviceSelected, Meldung);
             }
         }
     }

@@ -227,6 +227,12 @@ namespace Tellevio.OfficeHD
 
         private void SaveImage_Click(object sender, EventArgs e)
         {
+            // SavePicture needs a current device; without one, the message is Einlesen's.
+            if (m_ImageSource.getCurrentDevice() == "")
+            {
+                ShowError(m_Text.Messages.NoDeviceSelected);
+                return;
+            }
             SaveFileDialog Dialog = new SaveFileDialog();
             Dialog.Filter = m_Text.Export_File_Filter.Bild + "|*.jpg";
             if (Dialog.ShowDialog(this) == DialogResult.OK)

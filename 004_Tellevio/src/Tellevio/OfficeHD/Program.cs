@@ -14,10 +14,14 @@ namespace Tellevio.OfficeHD
         [STAThread]
         static void Main()
         {
-            // Libgdiplus (Mono) sets up its fonts on first use and must not do that on two
-            // threads at once: this thread does it before the splash thread draws.
-            TextRenderer.MeasureText("Tellevio", System.Drawing.SystemFonts.DefaultFont);
             Splash.ShowSplashScreen();
+            // Libgdiplus (Mono) must not set up and draw text on two threads at once: loading
+            // goes on once the splash thread has made, shown and drawn the splash.
+            while (Splash.getSplash() == null || !Splash.getSplash().IsHandleCreated)
+            {
+                System.Threading.Thread.Sleep(10);
+            }
+            Splash.getSplash().Invoke(new MethodInvoker(Splash.getSplash().Update));
             Application.EnableVisualStyles();
 
             string Dir = Path.DirectorySeparatorChar + "Tellevio" + Path.DirectorySeparatorChar;
