@@ -300,6 +300,26 @@ namespace Tellevio.Tests
             Assert.Equal(new[] { "Tellevio Zoom 01", "Tellevio Zoom 00" }, File.ReadAllLines(F("zoom.txt")).Take(2));
         }
 
+        [Fact]
+        public void Zoom_ReselectSwitchesTheOldControlOff_CameraWithoutZoomLeavesItAlone()
+        {
+            File.WriteAllText(F("cams.xml"), File.ReadAllText(Shipped).Replace("</Kameraeinstellungen>", "<Kamera><Name>Tellevio Kamera</Name><displyedName>Ohne Zoom</displyedName>"
+                + "<VideoInput>Camera</VideoInput><VideoSize>1280x960</VideoSize><VideoSize_Live>640x480</VideoSize_Live><FramRate>25</FramRate></Kamera></Kameraeinstellungen>"));
+            Run(src =>
+            {
+                src.setCurrentDevice("Kamera");
+                src.setCurrentDevice("Kamera");
+                src.setCurrentDevice("Ohne Zoom");
+                src.StartLiveVid();
+                NextFrame();
+                Raise(Window(), "OnKeyDown", new KeyEventArgs(Keys.Add));
+                src.StopLiveVid();
+                Next(eImageSourceCallback.LiveVidStopped);
+            }, F("cams.xml"));
+            Assert.Equal(new[] { "Tellevio Zoom 00", "Tellevio Zoom 00" }, File.ReadAllLines(F("zoom.txt")));
+            Assert.DoesNotContain(m_Log, l => l.Contains("nicht verbunden"));
+        }
+
         [Theory]
         [InlineData(eLiveVidModus.Echtfarbe, 200, 100, 50)]
         [InlineData(eLiveVidModus.Echtfarbe_invertiert, 55, 155, 205)]

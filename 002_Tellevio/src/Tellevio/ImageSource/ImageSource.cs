@@ -441,6 +441,7 @@ namespace Tellevio.ImageSource
                         {
                             (Control as IDisposable).Dispose();
                         }
+                        Control = null;
                     }
                 }
 
@@ -489,6 +490,10 @@ namespace Tellevio.ImageSource
                                 // A camera with an FTDI_Name gets a zoom control, which is
                                 // switched on here and off again when the device is changed or
                                 // closed.
+                                if (Control != null)
+                                {
+                                    Control.Dispose();
+                                }
                                 Control = new CamControl(WriteLine, cam.FTDI_Name);
                                 Control.Device_on();
                             }
@@ -1703,9 +1708,7 @@ namespace Tellevio.ImageSource
                     deviceManager.Open();
 
                     int index = currentDevice.index;
-                    // Count >= index also admits index equal to Count. A scanner list that shrank
-                    // since CheckSources would then select past the end.
-                    if (deviceManager.Devices.Count >= index)
+                    if (deviceManager.Devices.Count > index)
                     {
                         deviceManager.Devices.CurrentIndex = index;
                     }
@@ -1825,9 +1828,7 @@ namespace Tellevio.ImageSource
             
             vidGrab.StartPreview();
 
-            // This shutter sound ignores Disable_CamSound, unlike the other two places where it
-            // plays.
-            if (!Save_next_Pictrue_Thread)
+            if (!Save_next_Pictrue_Thread && !Disable_CamSound)
             {
                 Thread.Sleep(10);
                 try
