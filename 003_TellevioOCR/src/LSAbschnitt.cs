@@ -155,6 +155,7 @@ namespace Tellevio.OCR
 		public override void AnalyseText(string A_0)
 		{
 			AktSatz = 0;
+			Satz.Clear();
 			string text = Filter(A_0);
 			do
 			{
@@ -335,6 +336,7 @@ namespace Tellevio.OCR
 		{
 			List<ITableCell> list = Zellen(pCells);
 			isTable = true;
+			Satz.Clear();
 			ZeilenAnz = 0;
 			SpaltenAnz = 0;
 			foreach (ITableCell cell in list)

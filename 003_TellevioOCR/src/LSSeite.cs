@@ -566,6 +566,7 @@ namespace Tellevio.OCR
                     LAbschnitt.setText(LTableBlock.Cells);
                 }
                 Abschnitt.Add(LAbschnitt);
+                setLength(getAllText().Length);
             }
 
 

@@ -53,15 +53,11 @@ namespace Tellevio.OCR
             if (a.BarcodeScanned || b.BarcodeScanned)
                 result.BarcodeScanned = true;
 
-            // The result shares a's Log list instead of copying it, so appending b's lines also
-            // changes a.Log.
-            result.Log = a.Log;
+            result.Log.AddRange(a.Log);
             result.Log.AddRange(b.Log);
 
-            // Seiten works the same way: a.Seiten gains b's pages and becomes the result's list.
-            var s = a.Seiten;
-            result.Seiten = s;
-            s.AddRange(b.Seiten);
+            result.Seiten.AddRange(a.Seiten);
+            result.Seiten.AddRange(b.Seiten);
 
             return result;
         }

@@ -65,6 +65,11 @@ namespace Tellevio.Tests
             Assert.Equal("Der Hund bellt. Die Katze schläft!\n\nEs regnet heute.\n\n", seite.getAllText());
             Assert.Equal(seite.getAllText().Length, seite.getLength());
             Assert.Equal("Der Hund bellt.|Die Katze schläft!|Es regnet heute.", Units(seite));
+            var abschnitt = new LSAbschnitt();
+            abschnitt.setText("Alt.");
+            abschnitt.setText("Neu. Zwei.");
+            Assert.Equal("Neu. Zwei.", abschnitt.getAllText());
+            Assert.Equal(abschnitt.getAllText().Length, abschnitt.getLength());
         }
 
         [Theory]
@@ -212,7 +217,6 @@ namespace Tellevio.Tests
             var c = a + b;
             Assert.Equal(7, c.TotalCharsCount);
             Assert.True(c.pageRecognized && c.BarcodeScanned);
-            Assert.Same(a.Log, c.Log);
             Assert.Equal(new[] { "a", "b" }, c.Log);
             Assert.Equal("Eins.\n\n\n\nZwei.\n\n\n\n", c.ToString());
             Assert.Null(new OCRResult().ToString());
