@@ -97,14 +97,13 @@ namespace Tellevio.Tests
         }
 
         [Fact]
-        public void MessageBox_Escape_PicksNoBeforeCancel()
+        public void MessageBox_Escape_GivesCancelWhereOfferedElseNo()
         {
             // Escape goes to the focused button: No with Yes/No, Cancel with Yes/No/Cancel.
-            foreach (MyMessageBox_Buttons b in new[] { MyMessageBox_Buttons.MyMessageBox_YN, MyMessageBox_Buttons.MyMessageBox_YNC })
-            {
-                WhenShown<MyMessageBox>(f => Type(f.ActiveControl, "\u001b"));
-                Assert.Equal(MyMessageBox_Result.MyMessageBox_No, MyMessageBox.ShowBox("Speichern?", "Frage", b, true));
-            }
+            WhenShown<MyMessageBox>(f => Type(f.ActiveControl, "\u001b"));
+            Assert.Equal(MyMessageBox_Result.MyMessageBox_No, MyMessageBox.ShowBox("Speichern?", "Frage", MyMessageBox_Buttons.MyMessageBox_YN, true));
+            WhenShown<MyMessageBox>(f => Type(f.ActiveControl, "\u001b"));
+            Assert.Equal(MyMessageBox_Result.MyMessageBox_Cancel, MyMessageBox.ShowBox("Speichern?", "Frage", MyMessageBox_Buttons.MyMessageBox_YNC, true));
         }
 
         private FRLizenz_Form OpenLicence()

@@ -179,6 +179,15 @@ namespace Tellevio.Tests
             Assert.Equal(eLiveVidModus.Graustufen_invertiert, r.LiveVidModus);
             Assert.Equal(RotateFlipType.Rotate90FlipX, r.Rotate);
             Assert.Equal(eExportType.RTF_Plain, r.quickExportType);
+
+            // A Word export saved where Word was offered is kept by a dialog without it.
+            r.quickExportType = eExportType.WORD_Formated;
+            using (Einstellungen_Form f = Open(r))
+            {
+                Assert.Equal(-1, C<ComboBox>(f, "cbQuickExport").SelectedIndex);
+                C<Button>(f, "btUebernehmen").PerformClick();
+            }
+            Assert.Equal(eExportType.WORD_Formated, Reload().quickExportType);
         }
 
         [Fact]

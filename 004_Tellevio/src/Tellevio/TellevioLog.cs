@@ -41,22 +41,24 @@ namespace Tellevio
         {
             // In live mode log0.txt holds the streamed lines, so the full set is written to
             // log1.txt instead.
+            string Ldatei = filename;
             if (livelog == true)
             {
-                filename = "log1.txt";
+                Ldatei = "log1.txt";
             }
 
             try
             {
-                System.IO.StreamWriter Datei = new System.IO.StreamWriter(path + filename, append);
-                int i = 0;
-
-                while (i < Msg.Count)
+                using (System.IO.StreamWriter Datei = new System.IO.StreamWriter(path + Ldatei, append))
                 {
-                    Datei.WriteLine(Msg[i]);
-                    i++;
+                    int i = 0;
+
+                    while (i < Msg.Count)
+                    {
+                        Datei.WriteLine(Msg[i]);
+                        i++;
+                    }
                 }
-                Datei.Close();
             }
             catch (Exception e)
             {
@@ -75,9 +77,10 @@ namespace Tellevio
         {
             try
             {
-                System.IO.StreamWriter Datei = new System.IO.StreamWriter(path + filename, true);
-                Datei.WriteLine(Line);
-                Datei.Close();
+                using (System.IO.StreamWriter Datei = new System.IO.StreamWriter(path + filename, true))
+                {
+                    Datei.WriteLine(Line);
+                }
             }
             catch (Exception e)
             {

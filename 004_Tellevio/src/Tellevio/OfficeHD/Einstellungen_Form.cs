@@ -1293,7 +1293,7 @@ namespace Tellevio.OfficeHD
             // colour without opening a picker. It must be cleared at the end of this method.
             initValues = true;
             int qxp = (int)Settings.quickExportType;
-            if (cbQuickExport.SelectedIndex != qxp)
+            if (cbQuickExport.SelectedIndex != qxp && qxp < cbQuickExport.Items.Count)
                 cbQuickExport.SelectedIndex = qxp;
 
             this.cB_ScreenReader.Checked = Settings.ScreenReader;

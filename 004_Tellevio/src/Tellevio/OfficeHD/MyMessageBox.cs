@@ -408,9 +408,8 @@ namespace Tellevio.OfficeHD
 		private void MyMessageBox_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			bool flag = true;
-			// Escape picks the first visible of OK, No, Cancel. With Yes/No/Cancel this yields No,
-			// because No is checked before Cancel. If none is visible, m_Result stays at its
-			// default.
+			// Escape picks the first visible of OK, Cancel, No. If none is visible, m_Result stays
+			// at its default.
 			if (e.KeyChar == '\u001b')
 			{
 				if (this.bt_OK.Visible == flag)
@@ -419,15 +418,15 @@ namespace Tellevio.OfficeHD
 				}
 				else
 				{
-					if (this.bt_No.Visible == flag)
+					if (this.bt_Chancel.Visible == flag)
 					{
-						this.m_Result = MyMessageBox_Result.MyMessageBox_No;
+						this.m_Result = MyMessageBox_Result.MyMessageBox_Cancel;
 					}
 					else
 					{
-						if (this.bt_Chancel.Visible == flag)
+						if (this.bt_No.Visible == flag)
 						{
-							this.m_Result = MyMessageBox_Result.MyMessageBox_Cancel;
+							this.m_Result = MyMessageBox_Result.MyMessageBox_No;
 						}
 					}
 				}
@@ -465,11 +464,16 @@ namespace Tellevio.OfficeHD
 
 		private Bitmap myCaret;
 
+		private IntPtr myCaretHandle;
+
 		[DllImport("user32.dll")]
 		private static extern bool CreateCaret(IntPtr hWnd, IntPtr hBitmap, int nWidth, int nHeight);
 
 		[DllImport("user32.dll")]
 		private static extern bool ShowCaret(IntPtr hWnd);
+
+		[DllImport("gdi32.dll")]
+		private static extern bool DeleteObject(IntPtr hObject);
 
 		protected override void WndProc(ref System.Windows.Forms.Message m)
 		{
@@ -483,6 +487,9 @@ namespace Tellevio.OfficeHD
 				// With a bitmap given, the caret takes the bitmap's size, so the zero width and
 				// height are not used.
 				CreateCaret(intPtr, intPtr2, 0, 0);
+				// The new caret has replaced the old one, whose bitmap is no longer used.
+				DeleteObject(this.myCaretHandle);
+				this.myCaretHandle = intPtr2;
 				IntPtr intPtr3 = this.Handle;
 				ShowCaret(intPtr3);
 			}
@@ -502,10 +509,16 @@ namespace Tellevio.OfficeHD
 		{
 			Rectangle r = new Rectangle(0, 0, 3, height);
 			// The caret is 3 px wide and as tall as the font.
+			if (this.myCaret != null)
+			{
+				this.myCaret.Dispose();
+			}
 			this.myCaret = new Bitmap(3, height);
-			Graphics graphics = Graphics.FromImage(this.myCaret);
-			Color color = this.Invert(c);
-			graphics.FillRectangle(new SolidBrush(color), r);
+			using (Graphics graphics = Graphics.FromImage(this.myCaret))
+			using (SolidBrush brush = new SolidBrush(this.Invert(c)))
+			{
+				graphics.FillRectangle(brush, r);
+			}
 		}
 
 		private Color Invert(Color inputColor)

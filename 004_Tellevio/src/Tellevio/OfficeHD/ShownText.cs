@@ -493,12 +493,14 @@ namespace Tellevio.OfficeHD
             {
                 XmlSerializer xmlSer = new XmlSerializer(typeof(Language));
                 DataRow r;
-                Stream strmInput = new FileStream(Filename, FileMode.Open, FileAccess.Read);
-                // Deserializes the whole file into a Language object whose Tables are indexed by
-                // name. A table name that is not present yields no table, and the following Rows
-                // access throws.
-                Language XMLData = (Language)xmlSer.Deserialize(strmInput);
-                strmInput.Close();
+                Language XMLData;
+                using (Stream strmInput = new FileStream(Filename, FileMode.Open, FileAccess.Read))
+                {
+                    // Deserializes the whole file into a Language object whose Tables are indexed
+                    // by name. A table name that is not present yields no table, and the following
+                    // Rows access throws.
+                    XMLData = (Language)xmlSer.Deserialize(strmInput);
+                }
 
                 // Only the first row of each table is used. Any further rows in the file are
                 // ignored.
