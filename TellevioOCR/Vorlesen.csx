@@ -1,4 +1,4 @@
-// Reads a TXT page aloud unit by unit: csharp -r:003_TellevioOCR/bin/Debug/net48/Tellevio.OCR.dll 003_TellevioOCR/Vorlesen.csx
+// Reads a TXT page aloud unit by unit: csharp -r:TellevioOCR/bin/Debug/net48/Tellevio.OCR.dll TellevioOCR/Vorlesen.csx
 // The file comes from SEITE, the speech option (0 page .. 5 letters) from OPTION.
 var seite = new Tellevio.OCR.LSSeite();
 seite.LoadSeiteFromTxtFile(Environment.GetEnvironmentVariable("SEITE"));
