@@ -36,11 +36,11 @@ namespace Tellevio.OCR
 			AnalyseText(text);
 		}
 
-		public override void setSpeechOptions(int A_0)
+		public override void setSpeechOptions(int pOption)
 		{
 			// Option 2 needs a table; for plain text it falls back to 3, so sentence-wise reading
 			// still applies.
-			if (A_0 == 2)
+			if (pOption == 2)
 			{
 				if (isTable)
 				{
@@ -49,7 +49,7 @@ namespace Tellevio.OCR
 				else
 				{
 					Modusweise = false;
-					A_0 = 3;
+					pOption = 3;
 				}
 			}
 			else
@@ -58,17 +58,17 @@ namespace Tellevio.OCR
 			}
 			// Values 3 and above read sentence by sentence; the adjusted value also goes to every
 			// sentence.
-			SatzWeise = A_0 >= 3;
-			for (int num = 0; num < Satz.Count; num++)
+			SatzWeise = pOption >= 3;
+			for (int i = 0; i < Satz.Count; i++)
 			{
-				Satz[num].setSpeechOptions(A_0);
+				Satz[i].setSpeechOptions(pOption);
 			}
-			SpeechOptions = A_0;
+			SpeechOptions = pOption;
 		}
 
-		public void setTableOptions(int A_0)
+		public void setTableOptions(int pOption)
 		{
-			if (A_0 == 0)
+			if (pOption == 0)
 			{
 				SpaltenModus = true;
 			}
@@ -90,20 +90,20 @@ namespace Tellevio.OCR
 		public override void last()
 		{
 			// On empty Satz this is -1 and indexing with option 4 and up throws.
-			int num = Satz.Count - 1;
-			AktSatz = num;
+			int letzter = Satz.Count - 1;
+			AktSatz = letzter;
 			if (SpeechOptions >= 4)
 			{
-				Satz[num].last();
+				Satz[letzter].last();
 			}
 		}
 
 		public string Filter(string pText)
 		{
 			string text = "";
-			for (int num2 = 0; num2 < pText.Length; num2++)
+			for (int i = 0; i < pText.Length; i++)
 			{
-				char c = pText[num2];
+				char c = pText[i];
 				if (c >= ' ' && c <= '~')
 				{
 					text = text + c;
@@ -152,34 +152,34 @@ namespace Tellevio.OCR
 			return text;
 		}
 
-		public override void AnalyseText(string A_0)
+		public override void AnalyseText(string pText)
 		{
 			AktSatz = 0;
 			Satz.Clear();
-			string text = Filter(A_0);
+			string text = Filter(pText);
 			do
 			{
 				text = text.Trim();
-				int num = text.IndexOf(". ");
+				int ende = text.IndexOf(". ");
 				// Takes the earliest of ". ", "! " and "? "; a match at index 0 is ignored, so the
 				// text is kept whole.
-				if ((num < 0 || num > text.IndexOf("! ")) && text.IndexOf("! ") > 0)
+				if ((ende < 0 || ende > text.IndexOf("! ")) && text.IndexOf("! ") > 0)
 				{
-					num = text.IndexOf("! ");
+					ende = text.IndexOf("! ");
 				}
-				if ((num < 0 || num > text.IndexOf("? ")) && text.IndexOf("? ") > 0)
+				if ((ende < 0 || ende > text.IndexOf("? ")) && text.IndexOf("? ") > 0)
 				{
-					num = text.IndexOf("? ");
+					ende = text.IndexOf("? ");
 				}
 				LSSatz lSSatz = new LSSatz();
-				if (num > 0)
+				if (ende > 0)
 				{
 					// The cut includes the punctuation and leaves the space, which the next Trim
 					// removes.
-					lSSatz.setText(text.Substring(0, num + 1));
+					lSSatz.setText(text.Substring(0, ende + 1));
 					Satz.Add(lSSatz);
 					AktSatz++;
-					text = text.Remove(0, num + 1);
+					text = text.Remove(0, ende + 1);
 				}
 				else
 				{
@@ -231,16 +231,16 @@ namespace Tellevio.OCR
 		}
 
 		/// <summary>
-		/// The unit at A_0 from A_0 on; past the end the whole unit (as LSSeite does for the page).
+		/// The unit at pPos from pPos on; past the end the whole unit (as LSSeite does for the page).
 		/// </summary>
-		public string getTextToSpeech(int A_0)
+		public string getTextToSpeech(int pPos)
 		{
 			if (!SatzWeise && !Modusweise)
 			{
-				return A_0 < getLength() ? getAllText().Remove(0, A_0) : getAllText();
+				return pPos < getLength() ? getAllText().Remove(0, pPos) : getAllText();
 			}
-			int num = SatzAn(ref A_0);
-			return Satz[num].getTextToSpeech(A_0);
+			int satzNr = SatzAn(ref pPos);
+			return Satz[satzNr].getTextToSpeech(pPos);
 		}
 
 		/// <summary>
@@ -250,12 +250,12 @@ namespace Tellevio.OCR
 		{
 			if (Modusweise)
 			{
-				int num = Schritt(1);
-				if (num < 0)
+				int zelle = Schritt(1);
+				if (zelle < 0)
 				{
 					return false;
 				}
-				AktSatz = num;
+				AktSatz = zelle;
 				return true;
 			}
 			if (!SatzWeise || Satz[AktSatz].next())
@@ -275,12 +275,12 @@ namespace Tellevio.OCR
 		{
 			if (Modusweise)
 			{
-				int num = Schritt(-1);
-				if (num < 0)
+				int zelle = Schritt(-1);
+				if (zelle < 0)
 				{
 					return false;
 				}
-				AktSatz = num;
+				AktSatz = zelle;
 				return true;
 			}
 			if (!SatzWeise || Satz[AktSatz].perv())
@@ -302,30 +302,30 @@ namespace Tellevio.OCR
 			{
 				return 0;
 			}
-			int num = 0;
+			int pos = 0;
 			for (int i = 0; i < AktSatz; i++)
 			{
-				num += Satz[i].getLength() + 1;
+				pos += Satz[i].getLength() + 1;
 			}
-			return num + Satz[AktSatz].getPos();
+			return pos + Satz[AktSatz].getPos();
 		}
 
-		public void setPos(int A_0)
+		public void setPos(int pPos)
 		{
-			AktSatz = SatzAn(ref A_0);
-			Satz[AktSatz].setPos(A_0);
+			AktSatz = SatzAn(ref pPos);
+			Satz[AktSatz].setPos(pPos);
 		}
 
-		// The sentence at A_0 (the last one for a position past the end); A_0 becomes the offset in it.
-		private int SatzAn(ref int A_0)
+		// The sentence at pPos (the last one for a position past the end); pPos becomes the offset in it.
+		private int SatzAn(ref int pPos)
 		{
-			int num = 0;
-			while (num < Satz.Count - 1 && A_0 >= Satz[num].getLength() + 1)
+			int i = 0;
+			while (i < Satz.Count - 1 && pPos >= Satz[i].getLength() + 1)
 			{
-				A_0 -= Satz[num].getLength() + 1;
-				num++;
+				pPos -= Satz[i].getLength() + 1;
+				i++;
 			}
-			return num;
+			return i;
 		}
 
 		/// <summary>
@@ -334,12 +334,12 @@ namespace Tellevio.OCR
 		/// </summary>
 		public unsafe void setText(ITableCells pCells)
 		{
-			List<ITableCell> list = Zellen(pCells);
+			List<ITableCell> zellen = Zellen(pCells);
 			isTable = true;
 			Satz.Clear();
 			ZeilenAnz = 0;
 			SpaltenAnz = 0;
-			foreach (ITableCell cell in list)
+			foreach (ITableCell cell in zellen)
 			{
 				ZeilenAnz = Math.Max(ZeilenAnz, cell.Top + 1);
 				SpaltenAnz = Math.Max(SpaltenAnz, cell.Left + 1);
@@ -354,7 +354,7 @@ namespace Tellevio.OCR
 					LookUpTable[z][s] = -1;
 				}
 			}
-			foreach (ITableCell cell in list)
+			foreach (ITableCell cell in zellen)
 			{
 				LookUpTable[cell.Top][cell.Left] = Satz.Count;
 				LSSatz lSSatz = new LSSatz();
@@ -411,16 +411,16 @@ namespace Tellevio.OCR
 			return LookUpTable[k / SpaltenAnz][k % SpaltenAnz];
 		}
 
-		// The next (A_0 = 1) or previous (A_0 = -1) cell after AktSatz in reading order; -1 at the end.
-		private int Schritt(int A_0)
+		// The next (pRichtung = 1) or previous (pRichtung = -1) cell after AktSatz in reading order; -1 at the end.
+		private int Schritt(int pRichtung)
 		{
-			int num = ZeilenAnz * SpaltenAnz;
+			int anz = ZeilenAnz * SpaltenAnz;
 			int k = 0;
-			while (k < num && Zelle(k) != AktSatz)
+			while (k < anz && Zelle(k) != AktSatz)
 			{
 				k++;
 			}
-			for (k += A_0; k >= 0 && k < num; k += A_0)
+			for (k += pRichtung; k >= 0 && k < anz; k += pRichtung)
 			{
 				if (Zelle(k) >= 0)
 				{

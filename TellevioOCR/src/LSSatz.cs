@@ -24,10 +24,10 @@ namespace Tellevio.OCR
 			AnalyseText(text);
 		}
 
-		public override void AnalyseText(string A_0)
+		public override void AnalyseText(string pText)
 		{
-			m_Text = A_0;
-			setLength(A_0.Length);
+			m_Text = pText;
+			setLength(pText.Length);
 			setSpeechOptions(m_SpeechOptions);
 		}
 
@@ -36,32 +36,32 @@ namespace Tellevio.OCR
 			return m_Text;
 		}
 
-		public override void setSpeechOptions(int A_0)
+		public override void setSpeechOptions(int pOption)
 		{
-			m_SpeechOptions = A_0;
+			m_SpeechOptions = pOption;
 			m_Start.Clear();
 			m_Laenge.Clear();
 			m_AktTeil = 0;
-			for (int i = 0; A_0 >= 4 && i < m_Text.Length; i++)
+			for (int i = 0; pOption >= 4 && i < m_Text.Length; i++)
 			{
 				if (char.IsWhiteSpace(m_Text[i]))
 				{
 					continue;
 				}
-				int num = i + 1;
-				while (A_0 == 4 && num < m_Text.Length && !char.IsWhiteSpace(m_Text[num]))
+				int ende = i + 1;
+				while (pOption == 4 && ende < m_Text.Length && !char.IsWhiteSpace(m_Text[ende]))
 				{
-					num++;
+					ende++;
 				}
 				m_Start.Add(i);
-				m_Laenge.Add(num - i);
-				i = num - 1;
+				m_Laenge.Add(ende - i);
+				i = ende - 1;
 			}
 			// The whole sentence is the unit below option 4, and an empty sentence has one empty unit.
 			if (m_Start.Count == 0)
 			{
 				m_Start.Add(0);
-				m_Laenge.Add(A_0 >= 4 ? 0 : m_Text.Length);
+				m_Laenge.Add(pOption >= 4 ? 0 : m_Text.Length);
 			}
 		}
 
@@ -71,17 +71,17 @@ namespace Tellevio.OCR
 		}
 
 		/// <summary>
-		/// The unit at A_0 from A_0 on; a position after the unit gives the whole unit.
+		/// The unit at pPos from pPos on; a position after the unit gives the whole unit.
 		/// </summary>
-		public string getTextToSpeech(int A_0)
+		public string getTextToSpeech(int pPos)
 		{
-			int num = Teil(A_0);
-			int num2 = A_0 - m_Start[num];
-			if (num2 < m_Laenge[num])
+			int teil = Teil(pPos);
+			int offset = pPos - m_Start[teil];
+			if (offset < m_Laenge[teil])
 			{
-				return m_Text.Substring(A_0, m_Laenge[num] - num2);
+				return m_Text.Substring(pPos, m_Laenge[teil] - offset);
 			}
-			return m_Text.Substring(m_Start[num], m_Laenge[num]);
+			return m_Text.Substring(m_Start[teil], m_Laenge[teil]);
 		}
 
 		public override bool next()
@@ -119,20 +119,20 @@ namespace Tellevio.OCR
 			return m_Start[m_AktTeil];
 		}
 
-		public void setPos(int A_0)
+		public void setPos(int pPos)
 		{
-			m_AktTeil = Teil(A_0);
+			m_AktTeil = Teil(pPos);
 		}
 
-		// The last unit that starts at or before A_0.
-		private int Teil(int A_0)
+		// The last unit that starts at or before pPos.
+		private int Teil(int pPos)
 		{
-			int num = 0;
-			while (num < m_Start.Count - 1 && m_Start[num + 1] <= A_0)
+			int teil = 0;
+			while (teil < m_Start.Count - 1 && m_Start[teil + 1] <= pPos)
 			{
-				num++;
+				teil++;
 			}
-			return num;
+			return teil;
 		}
 	}
 }

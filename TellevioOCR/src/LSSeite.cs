@@ -99,11 +99,11 @@ namespace Tellevio.OCR
         }
 
 
-        public void SaveSeiteToTxtFile(string A_0)
+        public void SaveSeiteToTxtFile(string pFileName)
         {
             try
             {
-                using (StreamWriter LWriter = File.CreateText(A_0))
+                using (StreamWriter LWriter = File.CreateText(pFileName))
                 {
                     foreach (var LAbschnitt in Abschnitt)
                     {
@@ -118,7 +118,7 @@ namespace Tellevio.OCR
 
 
 
-        public void LoadSeiteFromTxtFile(string A_0)
+        public void LoadSeiteFromTxtFile(string pFileName)
         {
             string LLine = null;
             string LText = null;
@@ -126,7 +126,7 @@ namespace Tellevio.OCR
 
             try
             {
-               using  (StreamReader LReader = new StreamReader(A_0))
+               using  (StreamReader LReader = new StreamReader(pFileName))
                 {
                     // ReadLine drops line ends, so each line becomes its own section when setText
                     // splits on "\n\n".
@@ -146,11 +146,11 @@ namespace Tellevio.OCR
 
 
 
-        public override void setSpeechOptions(int A_0)
+        public override void setSpeechOptions(int pOption)
         {
             // Any value of 1 or more switches to reading by section; the value is also passed to
             // every existing section, but sections added later do not get it.
-            if (A_0 >= 1)
+            if (pOption >= 1)
             {
                 this.AbschnittsWeise = true;
             }
@@ -161,11 +161,11 @@ namespace Tellevio.OCR
 
             for (var i = 0; i < Abschnitt.Count; i++)
             {
-                Abschnitt[i].setSpeechOptions(A_0);
+                Abschnitt[i].setSpeechOptions(pOption);
             }
 
 
-            SpeechOptions = A_0;
+            SpeechOptions = pOption;
         }
 
         public int getSpeechOptions()
@@ -173,11 +173,11 @@ namespace Tellevio.OCR
             return SpeechOptions;
         }
 
-        public void setTableOptions(int A_0)
+        public void setTableOptions(int pOption)
         {
             for (var i = 0; i < Abschnitt.Count; i++)
             {
-                Abschnitt[i].setTableOptions(A_0);
+                Abschnitt[i].setTableOptions(pOption);
             }
         }
 
@@ -298,7 +298,7 @@ namespace Tellevio.OCR
             return PosRest;
         }
 
-        public void setPos(int A_0)
+        public void setPos(int pPos)
         {
             int PosRest = 0;
             int Pos;
@@ -307,10 +307,10 @@ namespace Tellevio.OCR
             // unchanged.
             for (var i = 0; i < Abschnitt.Count; i++)
             {
-                if (A_0 < PosRest + Abschnitt[i].getLength() + 2)
+                if (pPos < PosRest + Abschnitt[i].getLength() + 2)
                 {
                     AktAbschnitt = i;
-                    Pos = A_0 - PosRest;
+                    Pos = pPos - PosRest;
                     Abschnitt[i].setPos(Pos);
                     break;
 
@@ -402,36 +402,36 @@ namespace Tellevio.OCR
         /// Sections are appended, not replaced, so calling this again or after setTextOCR adds to
         /// the page.
         /// </summary>
-        public override void AnalyseText(string A_0)
+        public override void AnalyseText(string pText)
         {
-            A_0 = Filter(A_0);
+            pText = Filter(pText);
             // Each pass trims, then splits off everything up to the first "\n" of the next "\n\n"
             // as one section. Trimming first means an index of 0 cannot happen, so the <= 0 test
             // only catches a missing "\n\n". An empty input still adds one empty section.
             do
             {
-                A_0 = A_0.Trim();
-                int LSonderLineBreak = A_0.IndexOf("\n\n");
+                pText = pText.Trim();
+                int LSonderLineBreak = pText.IndexOf("\n\n");
 
                 LSAbschnitt LAbschnitt = new LSAbschnitt();
                 if (LSonderLineBreak <= 0)
                 {
-                    LAbschnitt.setText(A_0);
+                    LAbschnitt.setText(pText);
                     Abschnitt.Add(LAbschnitt);
-                    A_0 = "";
+                    pText = "";
                 }
                 else
                 {
                     // Only one "\n" of the pair goes into the section; the rest is removed by the
                     // Trim at the start of the next pass.
-                    LAbschnitt.setText(A_0.Substring(0, LSonderLineBreak + 1));
+                    LAbschnitt.setText(pText.Substring(0, LSonderLineBreak + 1));
                     Abschnitt.Add(LAbschnitt);
-                    A_0 = A_0.Remove(0, LSonderLineBreak + 1);
+                    pText = pText.Remove(0, LSonderLineBreak + 1);
                 }
 
 
             }
-            while (A_0.Length > 0);
+            while (pText.Length > 0);
 
 
             // The length is the joined text with its "\n\n" separators, which is the same space
@@ -516,7 +516,7 @@ namespace Tellevio.OCR
                 i < pText.Paragraphs.Count;
                 i++)
             {
-                LParagraphText = ((IParagraph)pText.Paragraphs[i]).Text;
+                LParagraphText = pText.Paragraphs[i].Text;
                 LZeile = "";
 
                 for (int ii = 0;

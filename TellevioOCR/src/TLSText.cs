@@ -14,9 +14,9 @@ namespace Tellevio.OCR
 
 		public abstract string getTextToSpeech();
 
-		public abstract void AnalyseText(string A_0);
+		public abstract void AnalyseText(string pText);
 
-		public abstract void setSpeechOptions(int A_0);
+		public abstract void setSpeechOptions(int pOption);
 
 		public abstract bool next();
 
