@@ -246,7 +246,7 @@ namespace Tellevio.ImageSource
         public void CheckSources()
         {
 
-            sDevice tmp;
+            sDevice entry;
 
             WriteLine("CheckSources...");
             Devices.Clear();
@@ -257,12 +257,12 @@ namespace Tellevio.ImageSource
             {
                 WriteLine("CCTV Commander found");
                 WriteLine("---------------------------------");
-                tmp = new sDevice();
-                tmp.Name = "CCTV Commander HD";
-                tmp.Type = eDeviceType.CCTVDev;
-                tmp.index = -1;
-                tmp.isLivePicture_available = false;
-                this.Devices.Add(tmp);
+                entry = new sDevice();
+                entry.Name = "CCTV Commander HD";
+                entry.Type = eDeviceType.CCTVDev;
+                entry.index = -1;
+                entry.isLivePicture_available = false;
+                this.Devices.Add(entry);
                 
             }
 
@@ -306,7 +306,7 @@ namespace Tellevio.ImageSource
                 }
             }
 
-            List<sScanner> tmp_Src = new List<sScanner>();
+            List<sScanner> scanners = new List<sScanner>();
 
             try
             {
@@ -322,14 +322,14 @@ namespace Tellevio.ImageSource
                     // out the duplicate WIA copies of the same scanners.
                     if (String.Compare(deviceInfo.ProductName, 0, "WIA", 0, 3, false) != 0)
                     {
-                        sScanner stmp = new sScanner();
-                        stmp.name = deviceInfo.ProductName;
+                        sScanner scanner = new sScanner();
+                        scanner.name = deviceInfo.ProductName;
                         // The stored index is the position in the manager's list at this moment.
                         // getImageFromTwain relies on it when it opens the manager again.
-                        stmp.index = i;
-                        tmp_Src.Add(stmp);
+                        scanner.index = i;
+                        scanners.Add(scanner);
 
-                        WriteLine(stmp.name);
+                        WriteLine(scanner.name);
 
                     }
 
@@ -347,14 +347,14 @@ namespace Tellevio.ImageSource
                 WriteLine("Scanner nicht verfügbar!");
             }
 
-            foreach (sScanner src in tmp_Src)
+            foreach (sScanner src in scanners)
             {
-                tmp = new sDevice();
-                tmp.Name = src.name;
-                tmp.Type = eDeviceType.ScanerDev;
-                tmp.index = src.index;
-                tmp.isLivePicture_available = false;
-                Devices.Add(tmp);
+                entry = new sDevice();
+                entry.Name = src.name;
+                entry.Type = eDeviceType.ScanerDev;
+                entry.index = src.index;
+                entry.isLivePicture_available = false;
+                Devices.Add(entry);
             }
 
             WriteLine("Verfügbare Quellen:");
@@ -370,12 +370,12 @@ namespace Tellevio.ImageSource
 
         public List<String> getDeviceList()
         {
-            List<String> tmp= new List<string>();
+            List<String> names = new List<string>();
             foreach (sDevice dest in Devices)
             {
-                tmp.Add(dest.Name);
+                names.Add(dest.Name);
             }
-            return tmp;
+            return names;
         }
 
         public int getDPI()
@@ -437,10 +437,7 @@ namespace Tellevio.ImageSource
                     if (Control != null)
                     {
                         Control.Device_off();
-                        if ((Control as IDisposable) != null)
-                        {
-                            (Control as IDisposable).Dispose();
-                        }
+                        Control.Dispose();
                         Control = null;
                     }
                 }
@@ -476,7 +473,7 @@ namespace Tellevio.ImageSource
                 if (currentDevice.Type == eDeviceType.VideoDev)
                 {
                     WriteLine("Setzte Einsetllungen zu Kamerabild abnahme ...");
-                    bool chk_flg = true;
+                    bool allSet = true;
 
                     // Each grabber setting is looked up by name, and a name that does not match
                     // leaves that setting as it was. The log only reports that something could not
@@ -506,7 +503,7 @@ namespace Tellevio.ImageSource
                             }
                             else
                             {
-                                chk_flg = false;
+                                allSet = false;
                             }
 
                             index = vidGrab.VideoInputIndex(cam.VideoInput);
@@ -516,7 +513,7 @@ namespace Tellevio.ImageSource
                             }
                             else
                             {
-                                chk_flg = false;
+                                allSet = false;
                             }
 
                             index = vidGrab.VideoSizeIndex(cam.VideoSize);
@@ -526,7 +523,7 @@ namespace Tellevio.ImageSource
                             }
                             else
                             {
-                                chk_flg = false;
+                                allSet = false;
                             }
 
                             index = vidGrab.VideoSubtypeIndex(cam.VideoSubtype);
@@ -536,7 +533,7 @@ namespace Tellevio.ImageSource
                             }
                             else
                             {
-                                chk_flg = false;
+                                allSet = false;
                             }
 
                             index = vidGrab.AnalogVideoStandardIndex(cam.AnalogVideoStandard);
@@ -546,14 +543,14 @@ namespace Tellevio.ImageSource
                             }
                             else
                             {
-                                chk_flg = false;
+                                allSet = false;
                             }
 
                             vidGrab.FrameRate = cam.FrameRate;
 
                         }
                     }
-                    if (chk_flg)
+                    if (allSet)
                     {
                         
                         
@@ -819,11 +816,11 @@ namespace Tellevio.ImageSource
 
         public bool canShowLivePic()
         {
-            String device = getCurrentDevice();
+            String curDevice = getCurrentDevice();
 
             foreach (sDevice Dev in Devices)
             {
-                if (String.Compare(device, Dev.Name) == 0)
+                if (String.Compare(curDevice, Dev.Name) == 0)
                 {
                     return Dev.isLivePicture_available;
                 }
@@ -1261,7 +1258,7 @@ namespace Tellevio.ImageSource
                     // The handle comes from a frame captured in burst mode into a bitmap, so each
                     // live frame replaces bmp. The previous bitmap is left to the garbage
                     // collector, which is forced to run further down.
-                    IntPtr ptr = (IntPtr)e.frameBitmapHandle;
+                    IntPtr ptr = e.frameBitmapHandle;
 
                     // create Image form windows HBITMAP
                     bmp = Image.FromHbitmap(ptr);
@@ -1303,7 +1300,7 @@ namespace Tellevio.ImageSource
                                         // blue and green bytes are read behind it. A 24-bit frame
                                         // would be walked with the wrong step.
                                         p = p + 2;
-                                        int width = _Width;
+                                        int pixelsLeft = _Width;
                                         do
                                         {
                                             byte _Red = *p;
@@ -1327,9 +1324,7 @@ namespace Tellevio.ImageSource
                                                 // weighted luminance. Their last entries are 54, 182
                                                 // and 18, which add up to 254 for a white pixel, so
                                                 // the sum always fits in a byte without clamping.
-                                                int green = RGBG[_Green];
-                                                int value = RGBR[_Red] + green;
-                                                value += RGBB[_Bleu];
+                                                int value = RGBR[_Red] + RGBG[_Green] + RGBB[_Bleu];
 
                                                 if (Graustufen)
                                                 {
@@ -1365,8 +1360,8 @@ namespace Tellevio.ImageSource
                                             *p = _Red;
 
                                             p = p + 4;
-                                            width--;
-                                        }while(width > 0);
+                                            pixelsLeft--;
+                                        }while(pixelsLeft > 0);
                                 }
                                 
                             }
@@ -1519,10 +1514,9 @@ namespace Tellevio.ImageSource
 
                 if (CloseFormAfterChancel)
                 {
-                    Form tmp = Form;
-                    if (tmp != null)
+                    if (Form != null)
                     {
-                        tmp.Close();
+                        Form.Close();
                     }
                 }
             }
@@ -1536,10 +1530,9 @@ namespace Tellevio.ImageSource
             this.CloseScanDevice();
             if (CloseFormAfterChancel)
             {
-                Form tmp = Form;
-                if (tmp != null)
+                if (Form != null)
                 {
-                    tmp.Close();
+                    Form.Close();
                 }
             }
             else
@@ -1573,10 +1566,9 @@ namespace Tellevio.ImageSource
             this.CloseScanDevice();
             if (CloseFormAfterChancel)
             {
-                Form tmp = Form;
-                if (tmp != null)
+                if (Form != null)
                 {
-                    tmp.Close();
+                    Form.Close();
                 }
             }
          
@@ -1635,14 +1627,14 @@ namespace Tellevio.ImageSource
 
                 /* Print FPS to StatusLabel */
                 case eCamWindowEvent.UpdateLabel:
-                    ShowCamPic tmp = CamWindow;
-                    if (tmp != null)
+                    ShowCamPic window = CamWindow;
+                    if (window != null)
                     {
                         // Reads the frame counter and resets it, so each label update shows the
                         // frames since the previous update.
-                        int tmpfps = fps; fps = 0;
+                        int frames = fps; fps = 0;
 
-                        tmp.setFPS(tmpfps);
+                        window.setFPS(frames);
                     }
 
                     break;
@@ -1663,10 +1655,10 @@ namespace Tellevio.ImageSource
         
         private List<string> AssginList(String deviceList)
         {
-            List<string> Test = new List<string>();
+            List<string> names = new List<string>();
             if (deviceList == null)
             {
-                return Test;
+                return names;
             }
             if (deviceList.Length > 0)
             {
@@ -1674,20 +1666,20 @@ namespace Tellevio.ImageSource
                 {
                     if (deviceList.IndexOf("\r") > 0)
                     {
-                        Test.Add(deviceList.Substring(0, deviceList.IndexOf("\r")));
+                        names.Add(deviceList.Substring(0, deviceList.IndexOf("\r")));
                         deviceList = deviceList.Remove(0, deviceList.IndexOf("\r"));
                         deviceList = deviceList.Trim();
                         continue;
                     }
                     if (deviceList.Length > 0)
                     {
-                        Test.Add(deviceList);
+                        names.Add(deviceList);
                     }
                     break;
 
                 } while (deviceList.Length > 0);
             }
-            return Test;
+            return names;
         }
 
         private void getImageFromTwain()
@@ -1747,8 +1739,7 @@ namespace Tellevio.ImageSource
                     // Resolution is in dots per inch only because the unit is set to inches first.
                     device.Open();
                     device.UnitOfMeasure = UnitOfMeasure.Inches;
-                    float tmpDPI = DPI;
-                    device.Resolution = new Resolution(tmpDPI, tmpDPI);
+                    device.Resolution = new Resolution(DPI, DPI);
                     device.PixelType = PixelType.Gray;
                     device.XferCount = 1;
                     device.TransferMode = TransferMode.Native;
@@ -2028,8 +2019,7 @@ namespace Tellevio.ImageSource
                         Invers = true;
                         if (CamWindow != null)
                         {
-                            s_ShowCamPic_Text text = ShowCamPic_Text;
-                            CamWindow.SetStatusLabel(text.Hochkontrast + text.Invers);
+                            CamWindow.SetStatusLabel(ShowCamPic_Text.Hochkontrast + ShowCamPic_Text.Invers);
                         }
                         break;
                 
@@ -2039,8 +2029,7 @@ namespace Tellevio.ImageSource
                         Invers = true;
                         if (CamWindow != null)
                         {
-                            s_ShowCamPic_Text text = ShowCamPic_Text;
-                            CamWindow.SetStatusLabel(text.Graustufen + text.Invers);
+                            CamWindow.SetStatusLabel(ShowCamPic_Text.Graustufen + ShowCamPic_Text.Invers);
                         }
                         break;
                     
@@ -2050,8 +2039,7 @@ namespace Tellevio.ImageSource
                         Invers = true;
                         if (CamWindow != null)
                         {
-                            s_ShowCamPic_Text text = ShowCamPic_Text;
-                            CamWindow.SetStatusLabel(text.Echtfarbe + text.Invers);
+                            CamWindow.SetStatusLabel(ShowCamPic_Text.Echtfarbe + ShowCamPic_Text.Invers);
                         }
 
                         break;
@@ -2115,10 +2103,10 @@ namespace Tellevio.ImageSource
         /// </summary>
         private int getFPS()
         {
-            int tmp = fps;
+            int frames = fps;
             fps = 0;
 
-            return tmp;
+            return frames;
         }
 
         //--- sub classes ---//
