@@ -19,14 +19,14 @@ namespace CrtImplementationDetails
         [SecuritySafeCritical]
         internal void AddHandler(EventHandler handler)
         {
-            bool TakenLock0001 = false;
+            bool lockTaken = false;
             RuntimeHelpers.PrepareConstrainedRegions();
             try
             {
                 RuntimeHelpers.PrepareConstrainedRegions();
                 // The ref flag records whether the lock was actually taken, so the finally block
                 // releases it only when this thread holds it.
-                Monitor.Enter(@lock, ref TakenLock0001);
+                Monitor.Enter(@lock, ref lockTaken);
                 // Prepares the handler ahead of time so it can run later inside the constrained
                 // region during unload or process exit.
                 RuntimeHelpers.PrepareDelegate(handler);
@@ -34,7 +34,7 @@ namespace CrtImplementationDetails
             }
             finally
             {
-                if (TakenLock0001)
+                if (lockTaken)
                 {
                     Monitor.Exit(@lock);
                 }
@@ -66,14 +66,14 @@ namespace CrtImplementationDetails
         [PrePrepareMethod]
         private void SingletonDomainUnload(object source, EventArgs arguments)
         {
-            bool TakenLock0001 = false;
+            bool lockTaken = false;
             RuntimeHelpers.PrepareConstrainedRegions();
             try
             {
                 RuntimeHelpers.PrepareConstrainedRegions();
                 // Holding the lock during the loop stops AddHandler from pushing onto the stack
                 // while it is being enumerated.
-                Monitor.Enter(@lock, ref TakenLock0001);
+                Monitor.Enter(@lock, ref lockTaken);
                 IEnumerator enumerator = this.GetEnumerator();
                 try
                 {
@@ -96,7 +96,7 @@ namespace CrtImplementationDetails
             }
             finally
             {
-                if (TakenLock0001)
+                if (lockTaken)
                 {
                     Monitor.Exit(@lock);
                 }
