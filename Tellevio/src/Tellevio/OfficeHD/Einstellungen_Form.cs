@@ -119,87 +119,87 @@ namespace Tellevio.OfficeHD
                     cbFont.Items.Add(f.Name);
             }
             this.Text = Einstellungs_Form.FormText;
-            this.btOK.Text = (string)Einstellungs_Form.bt_OK.Text;
-            this.btUebernehmen.Text = (string)Einstellungs_Form.bt_Change.Text;
-            this.btAbbrechen.Text = (string)Einstellungs_Form.bt_Cancel.Text;
+            this.btOK.Text = Einstellungs_Form.bt_OK.Text;
+            this.btUebernehmen.Text = Einstellungs_Form.bt_Change.Text;
+            this.btAbbrechen.Text = Einstellungs_Form.bt_Cancel.Text;
 
             this.tabPage1.Text = Einstellungs_Form.tp_General.Name;
-            this.label_QuickExport.Text = (string)Einstellungs_Form.tp_General.Label_QuickExport;
-            this.cB_ExportShow.Text = (string)Einstellungs_Form.tp_General.CheckBox_Export_Show;
-            this.cB_ScreenReader.Text = (string)Einstellungs_Form.tp_General.CheckBox_ScreenReader;
-            this.cB_ExpertMode.Text = (string)Einstellungs_Form.tp_General.CheckBox_ExpertMode;
-            this.cB_AutoSave.Text = (string)Einstellungs_Form.tp_General.CheckBox_AutoSave;
-            this.cB_ShowTooltips.Text = (string)Einstellungs_Form.tp_General.CheckBox_ShowToolTips;
-            this.groupBox_MenuSchrift.Text = (string)Einstellungs_Form.tp_General.Groupbox_MenuFont;
-            this.label_MenuFont_Size.Text = (string)Einstellungs_Form.tp_General.Label_MenuFont_Size;
-            this.cB_MenuFont_Bold.Text = (string)Einstellungs_Form.tp_General.CheckBox_MenuFont_Bold;
+            this.label_QuickExport.Text = Einstellungs_Form.tp_General.Label_QuickExport;
+            this.cB_ExportShow.Text = Einstellungs_Form.tp_General.CheckBox_Export_Show;
+            this.cB_ScreenReader.Text = Einstellungs_Form.tp_General.CheckBox_ScreenReader;
+            this.cB_ExpertMode.Text = Einstellungs_Form.tp_General.CheckBox_ExpertMode;
+            this.cB_AutoSave.Text = Einstellungs_Form.tp_General.CheckBox_AutoSave;
+            this.cB_ShowTooltips.Text = Einstellungs_Form.tp_General.CheckBox_ShowToolTips;
+            this.groupBox_MenuSchrift.Text = Einstellungs_Form.tp_General.Groupbox_MenuFont;
+            this.label_MenuFont_Size.Text = Einstellungs_Form.tp_General.Label_MenuFont_Size;
+            this.cB_MenuFont_Bold.Text = Einstellungs_Form.tp_General.CheckBox_MenuFont_Bold;
 
             this.tabPage2.Text = Einstellungs_Form.tp_Source.Name;
-            this.label_Quelle.Text = (string)Einstellungs_Form.tp_Source.Label_Source;
-            this.label_DPI.Text = (string)Einstellungs_Form.tp_Source.Label_DPI;
-            this.cB_ScanDlg.Text = (string)Einstellungs_Form.tp_Source.CheckBox_ShowScanDLG;
-            this.cB_Fastmode.Text = (string)Einstellungs_Form.tp_Source.CheckBox_FastMode;
-            this.cB_Skew.Text = (string)Einstellungs_Form.tp_Source.CheckBox_CorrectSkew;
-            this.cB_CropImage.Text =(string)Einstellungs_Form.tp_Source.CheckBox_CropImage;
-            this.cB_ShowScaledImage.Text = (string)Einstellungs_Form.tp_Source.CheckBox_ShowScaledImage;
-            this.cB_Barcode.Text = (string)Einstellungs_Form.tp_Source.CheckBox_Barcode;
+            this.label_Quelle.Text = Einstellungs_Form.tp_Source.Label_Source;
+            this.label_DPI.Text = Einstellungs_Form.tp_Source.Label_DPI;
+            this.cB_ScanDlg.Text = Einstellungs_Form.tp_Source.CheckBox_ShowScanDLG;
+            this.cB_Fastmode.Text = Einstellungs_Form.tp_Source.CheckBox_FastMode;
+            this.cB_Skew.Text = Einstellungs_Form.tp_Source.CheckBox_CorrectSkew;
+            this.cB_CropImage.Text = Einstellungs_Form.tp_Source.CheckBox_CropImage;
+            this.cB_ShowScaledImage.Text = Einstellungs_Form.tp_Source.CheckBox_ShowScaledImage;
+            this.cB_Barcode.Text = Einstellungs_Form.tp_Source.CheckBox_Barcode;
 
 
             this.tabPage3.Text = Einstellungs_Form.tp_Text.Name;
-            this.label_Font.Text = (string)Einstellungs_Form.tp_Text.Label_Font;
-            this.label_foreColor.Text = (string)Einstellungs_Form.tp_Text.Label_ForeColor;
-            this.label_BackColor.Text = (string)Einstellungs_Form.tp_Text.Label_BackColor;
-            this.label_FontSize.Text = (string)Einstellungs_Form.tp_Text.Label_Font_Size;
-            this.tbVorschau.Text = (string)Einstellungs_Form.tp_Text.TextBox_Exampel;
+            this.label_Font.Text = Einstellungs_Form.tp_Text.Label_Font;
+            this.label_foreColor.Text = Einstellungs_Form.tp_Text.Label_ForeColor;
+            this.label_BackColor.Text = Einstellungs_Form.tp_Text.Label_BackColor;
+            this.label_FontSize.Text = Einstellungs_Form.tp_Text.Label_Font_Size;
+            this.tbVorschau.Text = Einstellungs_Form.tp_Text.TextBox_Exampel;
 
             this.tabPage4.Text = Einstellungs_Form.tp_Speech.Name;
-            this.groupBox_TextSpeech.Text = (string)Einstellungs_Form.tp_Speech.Groupbox_TextSpeech;
-            this.label_TextSprache.Text = (string)Einstellungs_Form.tp_Speech.Label_TextSpeech_Voice;
-            this.label_TextSpeech_Speed.Text = (string)Einstellungs_Form.tp_Speech.Label_TextSpeech_Speed;
-            this.label_TextSpeech_Volume.Text = (string)Einstellungs_Form.tp_Speech.Label_TextSpeech_Volume;
-            this.groupBox_MenuSpeech.Text = (string)Einstellungs_Form.tp_Speech.Groupbox_MenuSpeech;
-            this.label_MenuSpeech.Text = (string)Einstellungs_Form.tp_Speech.Label_MenuSpeech_Voice;
-            this.label_MenuSpeech_Speed.Text = (string)Einstellungs_Form.tp_Speech.Label_MenuSpeech_Speed;
-            this.label_MenuSpeech_Volume.Text = (string)Einstellungs_Form.tp_Speech.Label_MenuSpeech_Volume;
-            this.cB_MenuSpeech_State.Text = (string)Einstellungs_Form.tp_Speech.CheckBox_MenuSpeech_State;
+            this.groupBox_TextSpeech.Text = Einstellungs_Form.tp_Speech.Groupbox_TextSpeech;
+            this.label_TextSprache.Text = Einstellungs_Form.tp_Speech.Label_TextSpeech_Voice;
+            this.label_TextSpeech_Speed.Text = Einstellungs_Form.tp_Speech.Label_TextSpeech_Speed;
+            this.label_TextSpeech_Volume.Text = Einstellungs_Form.tp_Speech.Label_TextSpeech_Volume;
+            this.groupBox_MenuSpeech.Text = Einstellungs_Form.tp_Speech.Groupbox_MenuSpeech;
+            this.label_MenuSpeech.Text = Einstellungs_Form.tp_Speech.Label_MenuSpeech_Voice;
+            this.label_MenuSpeech_Speed.Text = Einstellungs_Form.tp_Speech.Label_MenuSpeech_Speed;
+            this.label_MenuSpeech_Volume.Text = Einstellungs_Form.tp_Speech.Label_MenuSpeech_Volume;
+            this.cB_MenuSpeech_State.Text = Einstellungs_Form.tp_Speech.CheckBox_MenuSpeech_State;
 
             this.tabPage5.Text = Einstellungs_Form.tp_Camera.Name;
-            this.label_Rotate.Text = (string)Einstellungs_Form.tp_Camera.Label_Rotate;
-            this.cB_Echtfarbe.Text = (string)Einstellungs_Form.tp_Camera.CheckBox_TrueColor;
-            this.cB_Graustufen.Text = (string)Einstellungs_Form.tp_Camera.CheckBox_GreyScale;
-            this.cB_Hochkontrast.Text = (string)Einstellungs_Form.tp_Camera.CheckBox_PseudoColor;
-            this.cB_Invers.Text = (string)Einstellungs_Form.tp_Camera.CheckBox_Invert;
-            this.cB_DisableCamSound.Text = (string)Einstellungs_Form.tp_Camera.CheckBox_DisableCamSound;
+            this.label_Rotate.Text = Einstellungs_Form.tp_Camera.Label_Rotate;
+            this.cB_Echtfarbe.Text = Einstellungs_Form.tp_Camera.CheckBox_TrueColor;
+            this.cB_Graustufen.Text = Einstellungs_Form.tp_Camera.CheckBox_GreyScale;
+            this.cB_Hochkontrast.Text = Einstellungs_Form.tp_Camera.CheckBox_PseudoColor;
+            this.cB_Invers.Text = Einstellungs_Form.tp_Camera.CheckBox_Invert;
+            this.cB_DisableCamSound.Text = Einstellungs_Form.tp_Camera.CheckBox_DisableCamSound;
 
             this.cbQuickExport.Items.Clear();
-            this.cbQuickExport.Items.Add((string)QuickExport_Type.None);
-            this.cbQuickExport.Items.Add((string)QuickExport_Type.MP3);
-            this.cbQuickExport.Items.Add((string)QuickExport_Type.WAVE);
-            this.cbQuickExport.Items.Add((string)QuickExport_Type.JPEG_Plain);
-            this.cbQuickExport.Items.Add((string)QuickExport_Type.JPEG_Formated);
-            this.cbQuickExport.Items.Add((string)QuickExport_Type.RTF_Plain);
-            this.cbQuickExport.Items.Add((string)QuickExport_Type.RTF_Formated);
-            this.cbQuickExport.Items.Add((string)QuickExport_Type.PDF_Plain);
-            this.cbQuickExport.Items.Add((string)QuickExport_Type.PDF_Formated);
+            this.cbQuickExport.Items.Add(QuickExport_Type.None);
+            this.cbQuickExport.Items.Add(QuickExport_Type.MP3);
+            this.cbQuickExport.Items.Add(QuickExport_Type.WAVE);
+            this.cbQuickExport.Items.Add(QuickExport_Type.JPEG_Plain);
+            this.cbQuickExport.Items.Add(QuickExport_Type.JPEG_Formated);
+            this.cbQuickExport.Items.Add(QuickExport_Type.RTF_Plain);
+            this.cbQuickExport.Items.Add(QuickExport_Type.RTF_Formated);
+            this.cbQuickExport.Items.Add(QuickExport_Type.PDF_Plain);
+            this.cbQuickExport.Items.Add(QuickExport_Type.PDF_Formated);
             // The Word export entries go last, so the indexes 0 to 8 of the other formats are the
             // same whether or not Word is offered.
             if (isWord)
             {
-                this.cbQuickExport.Items.Add((string)QuickExport_Type.WORD_Plain);
-                this.cbQuickExport.Items.Add((string)QuickExport_Type.WORD_Formated);
+                this.cbQuickExport.Items.Add(QuickExport_Type.WORD_Plain);
+                this.cbQuickExport.Items.Add(QuickExport_Type.WORD_Formated);
             }
 
             // The order here sets the indexes used by both rotation switches in Shown and in the
             // apply handler.
             this.cbRotate.Items.Clear();
-            this.cbRotate.Items.Add((string)Rotate_Type.RotateNoneFlipNone);
-            this.cbRotate.Items.Add((string)Rotate_Type.RotateNoneFlipX);
-            this.cbRotate.Items.Add((string)Rotate_Type.Rotate90FlipNone);
-            this.cbRotate.Items.Add((string)Rotate_Type.Rotate90FlipX);
-            this.cbRotate.Items.Add((string)Rotate_Type.Rotate180FlipNone);
-            this.cbRotate.Items.Add((string)Rotate_Type.Rotate180FlipX);
-            this.cbRotate.Items.Add((string)Rotate_Type.Rotate270FlipNone);
-            this.cbRotate.Items.Add((string)Rotate_Type.Rotate270FlipX);
+            this.cbRotate.Items.Add(Rotate_Type.RotateNoneFlipNone);
+            this.cbRotate.Items.Add(Rotate_Type.RotateNoneFlipX);
+            this.cbRotate.Items.Add(Rotate_Type.Rotate90FlipNone);
+            this.cbRotate.Items.Add(Rotate_Type.Rotate90FlipX);
+            this.cbRotate.Items.Add(Rotate_Type.Rotate180FlipNone);
+            this.cbRotate.Items.Add(Rotate_Type.Rotate180FlipX);
+            this.cbRotate.Items.Add(Rotate_Type.Rotate270FlipNone);
+            this.cbRotate.Items.Add(Rotate_Type.Rotate270FlipX);
 
             // Defaults to false. The caller must set it before the form is shown for "Vision" to
             // be added as source item 0.
@@ -1302,7 +1302,7 @@ namespace Tellevio.OfficeHD
             this.cB_AutoSave.Checked = Settings.AutoSave;
             this.cB_ShowTooltips.Checked = Settings.ShowToolTips;
             decimal value;
-            string tmp;
+            string quelle;
             value = (decimal)Settings.MenuFont_Size;
             nUD_MenuFont_Size.Value = value;
             cB_MenuFont_Bold.Checked = Settings.MenuFont_Bold;
@@ -1313,22 +1313,22 @@ namespace Tellevio.OfficeHD
             {
                 cbQuelle.Items.Add(_str);
             }
-            // With no saved source, "Vision" is preselected if it is available. Otherwise tmp
+            // With no saved source, "Vision" is preselected if it is available. Otherwise quelle
             // stays null and nothing is selected.
             if (Settings.Selected_Source == null)
             {
                 if (this.isVision6_available)
-                    tmp = "Vision";
+                    quelle = "Vision";
                 else
-                    tmp = Settings.Selected_Source;
+                    quelle = Settings.Selected_Source;
             }
             else
-                tmp = Settings.Selected_Source;
-            if (tmp != null)
+                quelle = Settings.Selected_Source;
+            if (quelle != null)
             {
                 // If the saved source is no longer in the list, IndexOf gives -1 and the list is
                 // left empty.
-                cbQuelle.SelectedIndex = cbQuelle.Items.IndexOf(tmp);
+                cbQuelle.SelectedIndex = cbQuelle.Items.IndexOf(quelle);
             }
             else
                 cbQuelle.SelectedIndex = -1;

@@ -78,11 +78,11 @@ namespace Tellevio.OfficeHD
             {
                 // Size is an integer point size. The bold and regular branches differ only in
                 // style.
-                this.Font = new System.Drawing.Font("Microsoft Sans Serif", Convert.ToSingle(Size), ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)));
+                this.Font = new System.Drawing.Font("Microsoft Sans Serif", Convert.ToSingle(Size), System.Drawing.FontStyle.Bold);
             }
             else
             {
-                this.Font = new System.Drawing.Font("Microsoft Sans Serif", Convert.ToSingle(Size), ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Regular)));
+                this.Font = new System.Drawing.Font("Microsoft Sans Serif", Convert.ToSingle(Size), System.Drawing.FontStyle.Regular);
             }
             this.StartPosition = FormStartPosition.CenterScreen;
             // Runs modally. Callers read Export_Result and Import_Result only after this returns.

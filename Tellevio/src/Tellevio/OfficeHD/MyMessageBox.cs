@@ -272,8 +272,8 @@ namespace Tellevio.OfficeHD
 			{
 				// Centres a short label in the 100 px band above the buttons. A 40 px label gets
 				// Top = (100 - 40) / 2 = 30.
-				int num = (100 - this.label.Height) / 2;
-				this.label.Top = num;
+				int top = (100 - this.label.Height) / 2;
+				this.label.Top = top;
 			}
 		}
 
@@ -407,24 +407,24 @@ namespace Tellevio.OfficeHD
 		}
 		private void MyMessageBox_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			bool flag = true;
+			bool visible = true;
 			// Escape picks the first visible of OK, Cancel, No. If none is visible, m_Result stays
 			// at its default.
 			if (e.KeyChar == '\u001b')
 			{
-				if (this.bt_OK.Visible == flag)
+				if (this.bt_OK.Visible == visible)
 				{
 					this.m_Result = MyMessageBox_Result.MyMessageBox_OK;
 				}
 				else
 				{
-					if (this.bt_Chancel.Visible == flag)
+					if (this.bt_Chancel.Visible == visible)
 					{
 						this.m_Result = MyMessageBox_Result.MyMessageBox_Cancel;
 					}
 					else
 					{
-						if (this.bt_No.Visible == flag)
+						if (this.bt_No.Visible == visible)
 						{
 							this.m_Result = MyMessageBox_Result.MyMessageBox_No;
 						}
@@ -438,8 +438,7 @@ namespace Tellevio.OfficeHD
 
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing;
-			if (flag)
+			if (disposing)
 			{
 				try
 				{
@@ -482,16 +481,15 @@ namespace Tellevio.OfficeHD
 			// messages, so the control's own caret is replaced.
 			if (m.Msg == 8270 || m.Msg == 15)
 			{
-				IntPtr intPtr = this.Handle;
-				IntPtr intPtr2 = this.myCaret.GetHbitmap();
+				IntPtr hWnd = this.Handle;
+				IntPtr hBitmap = this.myCaret.GetHbitmap();
 				// With a bitmap given, the caret takes the bitmap's size, so the zero width and
 				// height are not used.
-				CreateCaret(intPtr, intPtr2, 0, 0);
+				CreateCaret(hWnd, hBitmap, 0, 0);
 				// The new caret has replaced the old one, whose bitmap is no longer used.
 				DeleteObject(this.myCaretHandle);
-				this.myCaretHandle = intPtr2;
-				IntPtr intPtr3 = this.Handle;
-				ShowCaret(intPtr3);
+				this.myCaretHandle = hBitmap;
+				ShowCaret(this.Handle);
 			}
 		}
 
