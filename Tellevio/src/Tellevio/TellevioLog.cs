@@ -17,9 +17,7 @@ namespace Tellevio
         /// </summary>
         public TellevioLog(string Dir, bool LiveLog)
         {
-            string Personal = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            path = Personal;
-            path = Personal + Dir;
+            path = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + Dir;
             livelog = LiveLog;
             Msg = new List<string>();
             InitFile();
@@ -148,24 +146,24 @@ namespace Tellevio
                     // Names are log1.txt to log9.txt with one digit each, so sorting by text also
                     // sorts by number.
                     list.Sort();
-                    int e = list.Count;
+                    int nummer = list.Count;
 
                     // Renames run from the highest file down so no target is overwritten. For
                     // example, with log1 to log3 present, log3 becomes log4, then log2 becomes
                     // log3, then log1 becomes log2.
-                    while (e > 0)
+                    while (nummer > 0)
                     {
 
                         // With nine files the oldest is dropped, which caps the history at nine.
-                        if (e == 9)
+                        if (nummer == 9)
                         {
                             System.IO.File.Delete(path + list[8]);
                         }
                         else
                         {
-                            System.IO.File.Move(path + list[e - 1], path + "log" + (e + 1) + ".txt");
+                            System.IO.File.Move(path + list[nummer - 1], path + "log" + (nummer + 1) + ".txt");
                         }
-                        e--;
+                        nummer--;
                     }
                     System.IO.File.Delete(path + "log1.txt");
                 }

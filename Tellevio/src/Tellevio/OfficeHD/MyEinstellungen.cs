@@ -11,16 +11,16 @@ namespace Tellevio.OfficeHD
     {
         // Hält den Speicher-Timer an und gibt ihn frei
         private void DisposeTimer() {
-            System.Windows.Forms.Timer timerTimer = this.timerSave;
-            if (timerTimer != null)
+            System.Windows.Forms.Timer timer = this.timerSave;
+            if (timer != null)
             {
                 // The timer is stopped before disposal, so a window change still waiting on it is
                 // not saved.
-                timerTimer.Stop();
-                timerTimer.Dispose();
+                timer.Stop();
+                timer.Dispose();
             }
             // The field is nulled so that a second Dispose skips the timer.
-            this.timerSave = (System.Windows.Forms.Timer)null;
+            this.timerSave = null;
         }
         private TellevioLogWirteLine WriteLine;
 
@@ -165,8 +165,8 @@ namespace Tellevio.OfficeHD
             this.p_ProfKey = "";
             this.p_SerialNumber = "";
 
-            this.m_LiveVidModus = default(eLiveVidModus);
-            this.m_Vision6_LiveVidModus = default(eLiveVidModus);
+            this.m_LiveVidModus = eLiveVidModus.Echtfarbe;
+            this.m_Vision6_LiveVidModus = eLiveVidModus.Echtfarbe;
 
             this.m_Rotate = RotateFlipType.RotateNoneFlipNone;
             this.m_Disable_CamSound = false;

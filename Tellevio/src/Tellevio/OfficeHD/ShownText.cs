@@ -1497,15 +1497,15 @@ namespace Tellevio.OfficeHD
         /// pass the field's own value, so an empty cell leaves the default untouched. A DBNull or
         /// non-string cell makes the cast throw.
         /// </summary>
-        private string Read_String(object read, string Text)
+        private string Read_String(object cell, string current)
         {
-            string s = (string)read;
+            string s = (string)cell;
 
             // An empty string counts as "not translated". Whitespace-only text still counts as a
             // value and replaces the default.
             if (s.Length > 0) return s;
 
-            return Text;
+            return current;
 
         }
     }
