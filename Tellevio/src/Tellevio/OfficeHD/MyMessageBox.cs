@@ -272,8 +272,7 @@ namespace Tellevio.OfficeHD
 			{
 				// Centres a short label in the 100 px band above the buttons. A 40 px label gets
 				// Top = (100 - 40) / 2 = 30.
-				int top = (100 - this.label.Height) / 2;
-				this.label.Top = top;
+				this.label.Top = (100 - this.label.Height) / 2;
 			}
 		}
 
@@ -407,24 +406,23 @@ namespace Tellevio.OfficeHD
 		}
 		private void MyMessageBox_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			bool visible = true;
 			// Escape picks the first visible of OK, Cancel, No. If none is visible, m_Result stays
 			// at its default.
 			if (e.KeyChar == '\u001b')
 			{
-				if (this.bt_OK.Visible == visible)
+				if (this.bt_OK.Visible)
 				{
 					this.m_Result = MyMessageBox_Result.MyMessageBox_OK;
 				}
 				else
 				{
-					if (this.bt_Chancel.Visible == visible)
+					if (this.bt_Chancel.Visible)
 					{
 						this.m_Result = MyMessageBox_Result.MyMessageBox_Cancel;
 					}
 					else
 					{
-						if (this.bt_No.Visible == visible)
+						if (this.bt_No.Visible)
 						{
 							this.m_Result = MyMessageBox_Result.MyMessageBox_No;
 						}
