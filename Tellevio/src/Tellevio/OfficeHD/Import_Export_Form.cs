@@ -39,7 +39,7 @@ namespace Tellevio.OfficeHD
                 // Escape (character 27) closes without touching the results, which keep the None
                 // set in the Shown handler unless OK already assigned them. Every control forwards
                 // its KeyPress here, so Escape works whichever control has focus.
-                case (char)27:
+                case (char)Keys.Escape:
                     {
                         this.Close();
                         break;

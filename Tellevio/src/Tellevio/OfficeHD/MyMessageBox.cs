@@ -408,7 +408,7 @@ namespace Tellevio.OfficeHD
 		{
 			// Escape picks the first visible of OK, Cancel, No. If none is visible, m_Result stays
 			// at its default.
-			if (e.KeyChar == '\u001b')
+			if (e.KeyChar == (char)Keys.Escape)
 			{
 				if (this.bt_OK.Visible)
 				{
